@@ -342,8 +342,9 @@ namespace selnovio.forms
                             string pathed_file_name = saveFileDialog1.FileName;
                             string message_file_ext = pathed_file_name;
 
-                            // File.Move throws when the target already exists; the catch below
-                            // shows that exception and the .df1 stays in place.
+                            // The save dialog has confirmed replacing an existing target, and
+                            // File.Move throws when the target exists, so it is removed first.
+                            if (File.Exists(message_file_ext)) { File.Delete(message_file_ext); }
                             System.IO.File.Move(".\\" + time + ".temp.df1", message_file_ext);
                         }
                     }
@@ -382,7 +383,7 @@ namespace selnovio.forms
                     // 32 matches tb_pass.MaxLength, so a generated password is as long as a typed
                     // one can be.
                     tb_pass.Text = create_random_password_for_user(32);
-                    Clipboard.SetText(tb_pass.Text);
+                    if (auto_copy_password_to_clipboard_public) { Clipboard.SetText(tb_pass.Text); }
                     break;
                 case (int)df_levels_mastering.dfmex:
                     // The DFMEX level generates no password and leaves the box and clipboard

@@ -377,20 +377,20 @@ namespace selnovio.forms {
 
         private void pictureBox_RNG_Password_generate_Click(object sender, System.EventArgs e) {
 
-            // The generated length matches the current level's limit, and the result is always
-            // copied to the clipboard. Levels 3 to 5 generate nothing.
+            // The generated length matches the current level's limit, and the result is copied to
+            // the clipboard when auto-copy is on. Levels 3 to 5 generate nothing.
             switch (global_settings.active_df_level_public) {
                 case 0:
                     tB_password.Text = functions.create_random_password_for_user(32);
-                    Clipboard.SetText(tB_password.Text);
+                    if (global_settings.auto_copy_password_to_clipboard_public) { Clipboard.SetText(tB_password.Text); }
                     break;
                 case 1:
                     tB_password.Text = functions.create_random_password_for_user(32);
-                    Clipboard.SetText(tB_password.Text);
+                    if (global_settings.auto_copy_password_to_clipboard_public) { Clipboard.SetText(tB_password.Text); }
                     break;
                 case 2:
                     tB_password.Text = functions.create_random_password_for_user(1024);
-                    Clipboard.SetText(tB_password.Text);
+                    if (global_settings.auto_copy_password_to_clipboard_public) { Clipboard.SetText(tB_password.Text); }
                     break;
                 case 3:
                     break;
@@ -404,12 +404,13 @@ namespace selnovio.forms {
         private void pictureBox_detail_password_Click(object sender, System.EventArgs e) {
 
             // The password is passed to the dialog through global_settings. After the dialog
-            // closes, the text box changes only when the returned value exceeds the level's limit,
-            // and then it is cut to that limit.
+            // closes, the text box takes the returned value, and a value that exceeds the level's
+            // limit is cut to that limit.
             global_settings.temp_password_share_public = tB_password.Text;
 
             password_detail_Form pdf = new password_detail_Form();
             pdf.ShowDialog();
+            tB_password.Text = global_settings.temp_password_share_public;
 
             switch (global_settings.active_df_level_public) {
                 case 0:

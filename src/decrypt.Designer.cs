@@ -107,6 +107,7 @@ namespace selnovio.forms
             // 
             // timer_check_items
             // 
+            this.timer_check_items.Enabled = true;
             this.timer_check_items.Interval = 1;
             this.timer_check_items.Tick += new System.EventHandler(this.timer_check_items_Tick);
             // 

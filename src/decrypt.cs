@@ -330,7 +330,7 @@ namespace selnovio.forms
 
         /// <summary>
         /// A file_ready_public of 0 means there is no new finished file. It is reset to 0 after
-        /// each mark.
+        /// each mark. It is 1-based, so the item index is one less.
         /// </summary>
         private void timer_check_items_Tick(object sender, EventArgs e)
         {
@@ -338,7 +338,7 @@ namespace selnovio.forms
             {
                 if (global_settings.file_ready_public != 0)
                 {
-                    clB_file_decrypt_list.SetItemChecked(global_settings.file_ready_public, true);
+                    clB_file_decrypt_list.SetItemChecked(global_settings.file_ready_public - 1, true);
                     global_settings.file_ready_public = 0;
                 }
             }
@@ -386,7 +386,8 @@ namespace selnovio.forms
             global_settings.temp_password_share_public = tB_password.Text;
             password_detail_Form pwd_form = new password_detail_Form();
             pwd_form.ShowDialog();
-            // Only a result longer than 1024 characters is written back, cut to its first 1024.
+            // The result is written back, and cut to its first 1024 characters when longer.
+            tB_password.Text = global_settings.temp_password_share_public;
             if (global_settings.temp_password_share_public.Length > 1024)
             {
                 tB_password.Text = global_settings.temp_password_share_public.Substring(0, 1024);
