@@ -24,7 +24,6 @@ static class ui
         Directory.CreateDirectory(work_folder);
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(work_folder, "config"));
         Environment.CurrentDirectory = work_folder;
-        Application.ThreadException += (s, e) => Console.Error.WriteLine("THREADEX " + e.Exception);
     }
 
     /// <summary>
