@@ -24,6 +24,9 @@ static class ui
         Directory.CreateDirectory(work_folder);
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(work_folder, "config"));
         Environment.CurrentDirectory = work_folder;
+        // Mono's file dialogs start in the desktop folder when the folder they remember is gone,
+        // and refuse to save while that one is missing too.
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
     }
 
     /// <summary>
@@ -142,8 +145,9 @@ static class ui
         when_shown<Form>(dialog =>
         {
             ComboBox file_name = dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+            Button accept = dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open");
             file_name.Text = path;
-            dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            accept.PerformClick();
         }, "DialogForm");
     }
 
