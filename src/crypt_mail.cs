@@ -91,17 +91,19 @@ namespace selnovio.forms
                     if (pathed_application_start_parameter_public.Contains(".message"))
                     {
                         string message_file = ".\\temp_mes.txt.df1";
-                        // Until the move back below runs, the chosen file exists only under this
-                        // working name in the current folder.
-                        File.Move(pathed_application_start_parameter_public, message_file);
+                        // The chosen file is copied to this working name in the current folder, so
+                        // it stays where it is whatever happens to the copy.
+                        File.Copy(pathed_application_start_parameter_public, message_file, true);
                         password_public = tb_pass.Text;
                         de_crypt_file(message_file, password_public);
+                        // A wrong password writes no text: the copy is removed and the error shown.
+                        if (!File.Exists(".\\temp_mes.txt")) { File.Delete(message_file); MessageBox.Show("ERROR!" + "\n" + "Wrong password or damaged message file!"); pathed_application_start_parameter_public = ""; return; }
 
                         rtb_message.Text = ReadFile(".\\temp_mes.txt");
                         File.Delete(".\\temp_mes.txt");
-                        // The encrypted file is moved back to its original path after the
-                        // decrypted text has been read and its copy removed.
-                        File.Move(".\\temp_mes.txt.df1", pathed_application_start_parameter_public);
+                        // The working copy is removed after the decrypted text has been read and
+                        // its file removed.
+                        File.Delete(".\\temp_mes.txt.df1");
                     }
                     #endregion
 
@@ -109,13 +111,14 @@ namespace selnovio.forms
                     if (pathed_application_start_parameter_public.Contains(".dfmex"))
                     {
                         string message_file = ".\\temp_mes.txt.df3";
-                        // File.Move throws if the destination exists, so a leftover working file
-                        // from an earlier run is removed first.
+                        // A leftover working copy from an earlier run is removed first, and the
+                        // chosen file is copied, so it stays where it is.
                         if (File.Exists(message_file)) { File.Delete(message_file); }
-                        File.Move(pathed_application_start_parameter_public, message_file);
+                        File.Copy(pathed_application_start_parameter_public, message_file, true);
                         
                         password_public = tb_pass.Text;
                         de_crypt_file(message_file, password_public);
+                        if (!File.Exists(".\\temp_mes.txt")) { File.Delete(message_file); MessageBox.Show("ERROR!" + "\n" + "Wrong password or damaged message file!"); pathed_application_start_parameter_public = ""; return; }
                         password_calculate_v3();
                         int line_number = 0;
                         string message_lines_as_string = "";
@@ -132,7 +135,7 @@ namespace selnovio.forms
 
                         rtb_message.Text = message_lines_as_string;
                         File.Delete(".\\temp_mes.txt");
-                        File.Move(".\\temp_mes.txt.df3", pathed_application_start_parameter_public);
+                        File.Delete(".\\temp_mes.txt.df3");
                     }               
                     #endregion
                     // The start parameter is cleared so the file is handled once; it is only
@@ -212,26 +215,30 @@ namespace selnovio.forms
                 {
                     // Contains matches anywhere in the full path, folder names included. A path
                     // holding both ".message" and ".dfmex" passes through both branches, which
-                    // works only because the first branch moves the file back.
+                    // works because each branch decrypts a copy and leaves the file in place.
                     if (file.Contains(".message"))
                     {
                         string message_file = ".\\temp_mes.txt.df1";
-                        File.Move(file, message_file);
+                        // A copy is decrypted, so the chosen file stays in place. A wrong password
+                        // writes no text; then the copy is removed and the error shown.
+                        File.Copy(file, message_file, true);
                         password_public = tb_pass.Text;
                         de_crypt_file(message_file, password_public);
+                        if (!File.Exists(".\\temp_mes.txt")) { File.Delete(message_file); MessageBox.Show("ERROR!" + "\n" + "Wrong password or damaged message file!"); continue; }
 
                         rtb_message.Text = ReadFile(".\\temp_mes.txt");
                         File.Delete(".\\temp_mes.txt");
-                        File.Move(".\\temp_mes.txt.df1", file);
+                        File.Delete(".\\temp_mes.txt.df1");
                     }
 
                     if (file.Contains(".dfmex"))
                     {
                         string message_file = ".\\temp_mes.txt.df3";
                         if (File.Exists(message_file)) { File.Delete(message_file); }
-                        File.Move(file, message_file);
+                        File.Copy(file, message_file, true);
                         password_public = tb_pass.Text;
                         de_crypt_file(message_file, password_public);
+                        if (!File.Exists(".\\temp_mes.txt")) { File.Delete(message_file); MessageBox.Show("ERROR!" + "\n" + "Wrong password or damaged message file!"); continue; }
                         password_calculate_v3();
 
                         int line_number = 0;
@@ -247,7 +254,7 @@ namespace selnovio.forms
 
                         rtb_message.Text = message_lines_as_string;
                         File.Delete(".\\temp_mes.txt");
-                        File.Move(".\\temp_mes.txt.df3", file);
+                        File.Delete(".\\temp_mes.txt.df3");
                     }
                 }
                 #endregion
@@ -282,6 +289,13 @@ namespace selnovio.forms
         /// </summary>
         private void btn_crypt_mail_Click(object sender, EventArgs e)
         {
+            // No password is built in, so a message is encrypted only with one the user gives.
+            if (tb_pass.Text == "")
+            {
+                MessageBox.Show("ERROR!" + "\n" + "Please enter a password!");
+                return;
+            }
+
             bool compatibility = true;
             int compatibility_int = 0;
 
@@ -320,6 +334,9 @@ namespace selnovio.forms
                     line_number += 1;
                 }
                 password_public = tb_pass.Text;
+                // A message is encrypted at the Basic level whatever level a panel chose meanwhile,
+                // which gives the .temp.df1 that the move below takes.
+                active_df_level_public = (int)df_levels_mastering.basic;
                 crypt_file(".\\" + time + ".temp", password_public);
                 // Only the plain .temp is deleted here; the encrypted result is expected under the
                 // same name plus ".df1", which the move below relies on.
@@ -441,22 +458,26 @@ namespace selnovio.forms
                         if (file.Contains(".message"))
                         {
                             string message_file = ".\\temp_mes.txt.df1";
-                            File.Move(file, message_file);
+                            // A copy is decrypted, so the chosen file stays in place. A wrong password
+                            // writes no text; then the copy is removed and the error shown.
+                            File.Copy(file, message_file, true);
                             password_public = tb_pass.Text;
                             de_crypt_file(message_file, password_public);
+                            if (!File.Exists(".\\temp_mes.txt")) { File.Delete(message_file); MessageBox.Show("ERROR!" + "\n" + "Wrong password or damaged message file!"); continue; }
 
                             rtb_message.Text = ReadFile(".\\temp_mes.txt");
                             File.Delete(".\\temp_mes.txt");
-                            File.Move(".\\temp_mes.txt.df1", file);
+                            File.Delete(".\\temp_mes.txt.df1");
                         }
 
                         if (file.Contains(".dfmex"))
                         {
                             string message_file = ".\\temp_mes.txt.df3";
                             if (File.Exists(message_file)) { File.Delete(message_file); }
-                            File.Move(file, message_file);
+                            File.Copy(file, message_file, true);
                             password_public = tb_pass.Text;
                             de_crypt_file(message_file, password_public);
+                            if (!File.Exists(".\\temp_mes.txt")) { File.Delete(message_file); MessageBox.Show("ERROR!" + "\n" + "Wrong password or damaged message file!"); continue; }
                             password_calculate_v3();
                             int line_number = 0;
                             string message_lines_as_string = "";
@@ -471,7 +492,7 @@ namespace selnovio.forms
 
                             rtb_message.Text = message_lines_as_string;
                             File.Delete(".\\temp_mes.txt");
-                            File.Move(".\\temp_mes.txt.df3", file);
+                            File.Delete(".\\temp_mes.txt.df3");
                         }
                     }
                     #endregion
@@ -652,7 +673,7 @@ namespace selnovio.forms
             this.tb_pass.Name = "tb_pass";
             this.tb_pass.Size = new System.Drawing.Size(306, 20);
             this.tb_pass.TabIndex = 6;
-            this.tb_pass.Text = "Pä$$W05D#+";
+            this.tb_pass.Text = "";
             this.tb_pass.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // btn_crypt_mail

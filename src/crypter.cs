@@ -74,14 +74,13 @@ namespace selnovio.forms {
             clB_file_data.DragEnter += new System.Windows.Forms.DragEventHandler(this.crypter_DragEnter);
             clB_file_data.DragDrop += new System.Windows.Forms.DragEventHandler(this.crypter_DragDrop);
 
-            // An empty string means no start path was given. A path containing a dot is added as
-            // one file. Any other path is treated as a folder, and only its top-level files are
-            // listed.
+            // An empty string means no start path was given. A file is added as one file. For a
+            // folder only its top-level files are listed. A path that names neither is left out.
             if(global_settings.pathed_application_start_parameter_public != "") {
-                if (global_settings.pathed_application_start_parameter_public.Contains(".")) {
+                if (System.IO.File.Exists(global_settings.pathed_application_start_parameter_public)) {
                     clB_file_data.Items.Add(global_settings.pathed_application_start_parameter_public);
                 }
-                else {
+                else if (System.IO.Directory.Exists(global_settings.pathed_application_start_parameter_public)) {
                     string[] dir_content = System.IO.Directory.GetFiles(global_settings.pathed_application_start_parameter_public);
                     foreach (string dir_entry in dir_content) {
                         clB_file_data.Items.Add(dir_entry);
@@ -91,8 +90,9 @@ namespace selnovio.forms {
             
         }
         private void crypter_DragEnter(object sender, System.Windows.Forms.DragEventArgs e) {
-            // Non-file data keeps the default effect of None, which refuses the drop.
-            if (e.Data.GetDataPresent(System.Windows.Forms.DataFormats.FileDrop)) {
+            // Non-file data, and any drop while a run is busy, keeps the default effect of None,
+            // which refuses the drop, as the add buttons are off then.
+            if (e.Data.GetDataPresent(System.Windows.Forms.DataFormats.FileDrop) && !global_settings.worker_is_busy_public) {
                 e.Effect = System.Windows.Forms.DragDropEffects.Copy;
             }
         }
@@ -100,9 +100,8 @@ namespace selnovio.forms {
             string[] dropped_files = (string[])e.Data.GetData(System.Windows.Forms.DataFormats.FileDrop);
 
             foreach (string file_or_folder in dropped_files) {
-                // Only paths containing a dot are listed, so dropped folders without a dot are
-                // ignored.
-                if (file_or_folder.Contains(".")) {
+                // Only files are listed, so dropped folders are ignored.
+                if (System.IO.File.Exists(file_or_folder)) {
                     clB_file_data.Items.Add(file_or_folder);
                 }
             }
@@ -174,6 +173,12 @@ namespace selnovio.forms {
 
         private void btn_crypt_it_Click(object sender, System.EventArgs e) {
             
+            // No password is built in, so files are encrypted only with one the user gives.
+            if (tB_password.Text == "") {
+                MessageBox.Show("ERROR!\nPlease enter a password!");
+                return;
+            }
+
             // A log window is opened only if logging is on and none is open yet.
             if (global_settings.activate_activity_logging_public) {
                 if (!global_settings.activity_log_window_open_public) {
@@ -194,10 +199,11 @@ namespace selnovio.forms {
                 i++;
             }
 
-            // FileInfo.Length throws if a listed file no longer exists.
+            // A listed file that no longer exists counts as empty here; crypt_file then writes
+            // why it was not encrypted to the protocol.
             foreach (string current_source in file_list) {
                 System.IO.FileInfo fi_file_size_calc = new System.IO.FileInfo(current_source);
-                long file_size_calc = fi_file_size_calc.Length;
+                long file_size_calc = fi_file_size_calc.Exists ? fi_file_size_calc.Length : 0;
 
                 // The first three characters are taken as the drive root, for example "D:\" from
                 // "D:\docs\a.txt".
@@ -281,10 +287,13 @@ namespace selnovio.forms {
             if (global_settings.worker_is_ready_public != true) {
                 if (global_settings.file_ready_public != 0) {
                     // file_ready_public holds the 1-based number of the last finished file, and 0
-                    // means nothing new. After the third file it is 3, so item index 2 is ticked,
-                    // and then it is reset to 0 so the same item is not handled again.
-                    this.clB_file_data.SetItemChecked((global_settings.file_ready_public - 1), true);
-                    global_settings.file_ready_public = 0;
+                    // means nothing new. It is read and reset to 0 in one step, so no number of
+                    // the worker is lost, and every item up to it is ticked, so files that finish
+                    // within one tick are ticked too. After the third file item indexes 0 to 2 are.
+                    int file_ready = System.Threading.Interlocked.Exchange(ref global_settings.file_ready_public, 0);
+                    for (int item_index = 0; item_index < file_ready; item_index++) {
+                        this.clB_file_data.SetItemChecked(item_index, true);
+                    }
                 }
             }
         }
@@ -339,9 +348,9 @@ namespace selnovio.forms {
                     global_settings.active_df_level_public = this.comboBox_encryption_level.SelectedIndex;
                     this.tB_password.MaxLength = 1024;
 
-                    // The password is copied automatically only when switching to level 2 and the
-                    // setting is on.
-                    if (global_settings.auto_copy_password_to_clipboard_public) {
+                    // The password is copied automatically only when switching to level 2, the
+                    // setting is on and the box holds one (Clipboard.SetText refuses empty text).
+                    if (global_settings.auto_copy_password_to_clipboard_public && tB_password.Text != "") {
                         Clipboard.SetText(tB_password.Text);
                     }
                     break;
@@ -542,7 +551,7 @@ namespace selnovio.forms {
             this.tB_password.Name = "tB_password";
             this.tB_password.Size = new System.Drawing.Size(147, 20);
             this.tB_password.TabIndex = 2;
-            this.tB_password.Text = "Pä$$W05D#+";
+            this.tB_password.Text = "";
             this.tB_password.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // pictureBox_down_arrow
             this.pictureBox_down_arrow.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pictureBox_down_arrow.BackgroundImage")));

@@ -63,11 +63,11 @@ namespace selnovio.forms
 
             if (global_settings.pathed_application_start_parameter_public != "")
             {
-                if (global_settings.pathed_application_start_parameter_public.Contains("."))
+                if (File.Exists(global_settings.pathed_application_start_parameter_public))
                 {
-                    // These are substring tests on the whole path, not extension checks. So ".key"
-                    // anywhere in the path rejects the file, and ".df3" anywhere admits it. Key
-                    // files are rejected before the format test is applied.
+                    // Only a file is listed. These are substring tests on the whole path, not
+                    // extension checks. So ".key" anywhere in the path rejects the file, and ".df3"
+                    // anywhere admits it. Key files are rejected before the format test is applied.
                     if ((!global_settings.pathed_application_start_parameter_public.Contains(".key")) && (!global_settings.pathed_application_start_parameter_public.Contains(".k4y")) && (!global_settings.pathed_application_start_parameter_public.Contains(".k6y")))
                     {
                         if ((global_settings.pathed_application_start_parameter_public.Contains(".df1")) || (global_settings.pathed_application_start_parameter_public.Contains(".df2")) || (global_settings.pathed_application_start_parameter_public.Contains(".df3")) || (global_settings.pathed_application_start_parameter_public.Contains(".df4")) || (global_settings.pathed_application_start_parameter_public.Contains(".df5")) || (global_settings.pathed_application_start_parameter_public.Contains(".df6")))
@@ -86,9 +86,9 @@ namespace selnovio.forms
 
         private void de_crypter_DragEnter(object sender, DragEventArgs e)
         {
-            // Only file drops get the Copy effect. Other data keeps None, so DragDrop is not
-            // raised for it.
-            if (e.Data.GetDataPresent(DataFormats.FileDrop)) e.Effect = DragDropEffects.Copy;
+            // Only file drops get the Copy effect, and none while a run is busy, as the add buttons
+            // are off then. Other data keeps None, so DragDrop is not raised for it.
+            if (e.Data.GetDataPresent(DataFormats.FileDrop) && !global_settings.worker_is_busy_public) e.Effect = DragDropEffects.Copy;
         }
 
         private void de_crypter_DragDrop(object sender, DragEventArgs e)
@@ -96,7 +96,8 @@ namespace selnovio.forms
             string[] file_paths = (string[])e.Data.GetData(DataFormats.FileDrop);
             foreach (string file_path in file_paths)
             {
-                if (file_path.Contains("."))
+                // Only files are listed, so dropped folders are ignored.
+                if (File.Exists(file_path))
                 {
                     if ((!file_path.Contains(".key")) && (!file_path.Contains(".k4y")) && (!file_path.Contains(".k6y")))
                     {
@@ -255,7 +256,9 @@ namespace selnovio.forms
             foreach (string file_item in file_list_str)
             {
                 FileInfo infos_file = new FileInfo(file_item);
-                long abyte = infos_file.Length;
+                // A listed file that no longer exists counts as empty here; de_crypt_file then
+                // writes why it was not decrypted to the protocol.
+                long abyte = infos_file.Exists ? infos_file.Length : 0;
                 // Expects a drive-letter path. For example, "D:\data\a.df2" gives "D:\".
                 string drive_letter = file_item.Substring(0, 3);
 
@@ -329,8 +332,9 @@ namespace selnovio.forms
         }
 
         /// <summary>
-        /// A file_ready_public of 0 means there is no new finished file. It is reset to 0 after
-        /// each mark. It is 1-based, so the item index is one less.
+        /// A file_ready_public of 0 means there is no new finished file. It is read and reset to 0
+        /// in one step, so no number of the worker is lost. It is 1-based, and every item up to
+        /// it is marked, so files that finish within one tick are all marked.
         /// </summary>
         private void timer_check_items_Tick(object sender, EventArgs e)
         {
@@ -338,8 +342,11 @@ namespace selnovio.forms
             {
                 if (global_settings.file_ready_public != 0)
                 {
-                    clB_file_decrypt_list.SetItemChecked(global_settings.file_ready_public - 1, true);
-                    global_settings.file_ready_public = 0;
+                    int file_ready = System.Threading.Interlocked.Exchange(ref global_settings.file_ready_public, 0);
+                    for (int item_index = 0; item_index < file_ready; item_index++)
+                    {
+                        clB_file_decrypt_list.SetItemChecked(item_index, true);
+                    }
                 }
             }
         }

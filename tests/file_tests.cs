@@ -73,6 +73,50 @@ public class file_tests
     }
 
     [Fact]
+    public void start_path_and_drops_list_files_and_the_files_of_a_folder_whatever_their_dots()
+    {
+        string folder = ui.new_folder();
+        string dotted_folder = Directory.CreateDirectory(Path.Combine(folder, "old.df1")).FullName;
+        string dotless_file = Path.Combine(folder, "notes");
+        File.WriteAllText(dotless_file, "no extension");
+        File.WriteAllText(Path.Combine(dotted_folder, "a.txt.df1"), "in a dotted folder");
+
+        global_settings.pathed_application_start_parameter_public = dotless_file;
+        Assert.Equal(new object[] { dotless_file }, ui.get<CheckedListBox>(show(new crypter()), "clB_file_data").Items.Cast<object>());
+        global_settings.pathed_application_start_parameter_public = dotted_folder;
+        Assert.Equal(new object[] { Path.Combine(dotted_folder, "a.txt.df1") }, ui.get<CheckedListBox>(show(new crypter()), "clB_file_data").Items.Cast<object>());
+        global_settings.pathed_application_start_parameter_public = Path.Combine(folder, "missing");
+        Form encrypt = show(new crypter());
+        CheckedListBox encrypt_list = ui.get<CheckedListBox>(encrypt, "clB_file_data");
+        Assert.Empty(encrypt_list.Items);
+
+        // Folders are not listed, whatever their names hold.
+        ui.drop(encrypt, "crypter_DragDrop", dotted_folder, dotless_file);
+        Assert.Equal(new object[] { dotless_file }, encrypt_list.Items.Cast<object>());
+        Form decrypt_panel = show(new decrypt());
+        ui.drop(decrypt_panel, "de_crypter_DragDrop", dotted_folder);
+        Assert.Empty(ui.get<CheckedListBox>(decrypt_panel, "clB_file_decrypt_list").Items);
+    }
+
+    [Fact]
+    public void encrypting_needs_a_password_as_none_is_built_in()
+    {
+        string source = Path.Combine(ui.new_folder(), "a.txt");
+        File.WriteAllText(source, "not without a password");
+        Form encrypt = show(new crypter());
+        ui.drop(encrypt, "crypter_DragDrop", source);
+        Assert.Equal("ERROR!\nPlease enter a password!", ui.message_box_of(() => ui.click(encrypt, "btn_crypt_it_Click")));
+        Assert.False(global_settings.worker_is_busy_public);
+        Assert.False(File.Exists(source + ".df1"));
+
+        crypt_mail message_window = new crypt_mail();
+        message_window.Show();
+        Assert.Equal("", ui.get<TextBox>(message_window, "tb_pass").Text);
+        Assert.Equal("ERROR!\nPlease enter a password!", ui.message_box_of(() => ui.click(message_window, "btn_crypt_mail_Click")));
+        Assert.False(message_window.IsDisposed);
+    }
+
+    [Fact]
     public void wrong_password_missing_key_file_and_paid_level_write_nothing_and_the_protocol_says_why()
     {
         string folder = ui.new_folder();
@@ -121,6 +165,7 @@ public class file_tests
         Form encrypt = show(new crypter());
         // Add-Folder lists files as they are; no file can be made in /proc.
         ui.get<CheckedListBox>(encrypt, "clB_file_data").Items.Add("/proc/version");
+        ui.get<TextBox>(encrypt, "tB_password").Text = "pw";
         Assert.Equal("ERROR!\nMissing Write-Permission at target/source location!", ui.message_box_of(() => ui.click(encrypt, "btn_crypt_it_Click")));
         Assert.False(global_settings.worker_is_busy_public);
 
@@ -167,6 +212,9 @@ public class file_tests
         Assert.Equal(new string('x', 32), password.Text);
 
         Form decrypt_panel = show(new decrypt());
+        ui.answer_password_dialog("short edit");
+        ui.click(decrypt_panel, "pictureBox_detail_pwd_Click");
+        Assert.Equal("short edit", ui.get<TextBox>(decrypt_panel, "tB_password").Text);
         ui.answer_password_dialog(new string('y', 1100));
         ui.click(decrypt_panel, "pictureBox_detail_pwd_Click");
         Assert.Equal(new string('y', 1024), ui.get<TextBox>(decrypt_panel, "tB_password").Text);

@@ -55,6 +55,7 @@ public class options_tests
         crypter encrypt = new crypter();
         encrypt.Show();
         ui.drop(encrypt, "crypter_DragDrop", source);
+        ui.get<TextBox>(encrypt, "tB_password").Text = "pw";
         ui.message_box_of(() => ui.click(encrypt, "btn_crypt_it_Click"));
         Assert.True(ui.wait_for(() => !global_settings.worker_is_busy_public));
         Assert.True(File.Exists(Path.Combine(save_folder, "a.txt.df1")));
