@@ -172,7 +172,7 @@ namespace selnovio.forms
 
         /// <summary>
         /// A drop runs the same write test and password dialog as the file dialog before any file
-        /// is moved.
+        /// is copied.
         /// </summary>
         private void crypter_DragDrop(object sender, DragEventArgs e)
         {
